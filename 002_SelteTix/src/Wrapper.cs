@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Runtime.InteropServices;
 using ConfigurationLib;
-using ASyncUI;
 
 namespace SelteTix
 {
