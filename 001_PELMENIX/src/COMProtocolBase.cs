@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Collections.Generic;
@@ -11,7 +12,7 @@ using System.Text;
 
 namespace PELMENIX
 {
-	public class COMProtocolBase : IProtocol, IDisposable
+	public class COMProtocolBase : ProtocolBase, IProtocol, IDisposable
 	{
         private const int KA_SLEEP_INTERVAL = 50;
         private const int KA_IDLE_INTERVAL = 4000;
@@ -284,6 +285,21 @@ namespace PELMENIX
         }
         #endregion
 
+        [Category("IO"),
+        DisplayName("Baud Rate")
+        ]
+        public int BaudRate
+        {
+            get
+            {
+                return this.comPort.BaudRate;
+            }
+            set
+            {
+                this.comPort.BaudRate = value;
+            }
+        }
+
         #region Write And Wait For String
         /// <summary>
         /// Writes a raw message and waits until the expected string is received.
@@ -296,7 +312,7 @@ namespace PELMENIX
 
                 // Discards pending input so ReadTo only sees the answer to msg. This path bypasses
                 // the packet framing and the comm gate.
-                string chars_string = comPort.ReadExisting();//Clean buffers no return data but keep higher level responces
+                string chars_string = comPort.BytesToRead > 0 ? comPort.ReadExisting() : "";//Clean buffers no return data but keep higher level responces
                 log.Debug("Tx : " + msg);
                 comPort.Write(msg);
                 chars_string = comPort.ReadTo(expected);
@@ -313,6 +329,70 @@ namespace PELMENIX
             KAResetRetries();
             return true;
         }
+
+        public virtual bool WriteAndWaitForString(string tx, string rxs, int timeout)
+        {
+            if (!this.comPort.IsOpen)
+            {
+                log.Error(string.Format("COM port {0} is closed", this.comPort.PortName));
+                return false;
+            }
+
+            // An empty command fails at once, so nothing is written.
+            if (tx == "")
+            {
+                log.Error(string.Format("Outgoing text is empty"));
+                return false;
+            }
+
+            log.Info("Tx : " + tx);
+            this.comPort.Write(tx);
+            Stopwatch sw = new Stopwatch();
+            sw.Reset();
+            sw.Start();
+
+            String rx = "";
+
+            while (!this.IsSuspend() && sw.ElapsedMilliseconds < timeout)
+            {
+                if (rx.IndexOf(rxs) >= 0)
+                {
+                    return true;
+                }
+                System.Threading.Thread.Sleep(100);
+                String rxNew = "";
+                rxNew = this.comPort.BytesToRead > 0 ? this.comPort.ReadExisting() : "";                
+                if (rxNew != "")
+                {
+                    log.Info("Rx ["+sw.ElapsedMilliseconds+"] : " + rxNew);
+                    rx += rxNew;
+                    if (rx != "")
+                        log.Info("Rx [" + rx.IndexOf(rxs) + "]: " + rx);
+                }
+            }
+            log.Error(string.Format("Got no ack from device. Timeout expired [{0} ms]",timeout));
+            return false;
+        }
+        #endregion
+
+        #region Device Status Functions
+        public override bool GetDeviceStatus(out PELMENIXDeviceStatus pelmenixFirmwareInfo)
+		{
+            
+			string res="";
+			bool ret=this.GetVar("SFTR",out res);
+			if(!ret)
+			{
+                log.Error("Failed to read device software version " + this.comPort.PortName);
+                // This retry's result is thrown away; the method still returns false with an empty
+                // status.
+                ret = this.GetVar("SFTR", out res);
+				pelmenixFirmwareInfo=new PELMENIXDeviceStatus();
+				return false;
+			}
+			pelmenixFirmwareInfo=new PELMENIXDeviceStatus(res);
+			return true;
+		}
         #endregion
 
         #region Connection methods
@@ -365,7 +445,7 @@ namespace PELMENIX
         /// Public Close method
         /// </summary>
         /// 
-        public virtual void Close()
+        public override void Close()
         {
             // Stops the keep-alive first so it does not poll the port being closed.
             StopKAEngine();
@@ -415,7 +495,7 @@ namespace PELMENIX
         {
             try
             {
-                string chars_string = comPort.ReadExisting();
+                string chars_string = comPort.BytesToRead > 0 ? comPort.ReadExisting() : "";
                 // Returns true only when stale data was found and discarded; false when the buffer
                 // was empty or reading failed.
                 if (chars_string != null && chars_string.Length > 0)
@@ -787,7 +867,7 @@ namespace PELMENIX
             return true;
         }
 
-        public virtual bool SetVars(StringDictionary vars)
+        public override bool SetVars(StringDictionary vars)
         {
             List<string>listIgnoredLogged = GetIgnoredLogged();
 

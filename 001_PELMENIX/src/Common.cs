@@ -8,7 +8,8 @@ namespace PELMENIX
     internal enum tagAppPoint
     {
         RALNOTIX,
-        FENBENEX
+        FENBENEX,
+        ABUS
     }
 
     #endregion

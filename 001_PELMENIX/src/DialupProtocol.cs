@@ -122,7 +122,7 @@ namespace PELMENIX
 						return false;
 					}
 					System.Threading.Thread.Sleep(500);
-					rx=this.comPort.ReadExisting();
+					rx=this.comPort.BytesToRead > 0 ? this.comPort.ReadExisting() : "";
 					if(rx!="")log.Debug("Rx : "+rx);
 					if(rx.IndexOf("NO DIALTONE")>=0||
 						rx.IndexOf("BUSY")>=0||

@@ -127,7 +127,7 @@ namespace PELMENIX
 						{
 							// OK has to show up in whatever arrives right after "+CMGS: ", or the
 							// attempt counts as failed and is retried.
-							string rx=comPort.ReadExisting();
+							string rx=comPort.BytesToRead > 0 ? comPort.ReadExisting() : "";
 							log.Debug("Rx : "+rx);
 							if(rx.IndexOf("OK")>=0)
 							{

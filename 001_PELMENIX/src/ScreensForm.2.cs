@@ -4,8 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI;
-using GSMSWApplication.Classes;
-using GSMSW.Classes;
 
 namespace PELMENIX
 {
