@@ -23,6 +23,35 @@ namespace SelteTix
             this.DrawMode = TabDrawMode.OwnerDrawFixed;
         }
 
+        /// <summary>
+        /// Only tab pages join the tab strip. Under Mono an ErrorProvider places its icon window
+        /// beside each tab page, in this collection, which would otherwise throw.
+        /// </summary>
+        protected override Control.ControlCollection CreateControlsInstance()
+        {
+            return new TabPageCollectionOnly(this);
+        }
+
+        private class TabPageCollectionOnly : ControlCollection
+        {
+            public TabPageCollectionOnly(System.Windows.Forms.TabControl owner)
+                : base(owner)
+            {
+            }
+
+            public override void Add(Control value)
+            {
+                if (value is TabPage)
+                    base.Add(value);
+            }
+
+            public override void SetChildIndex(Control child, int newIndex)
+            {
+                if (Contains(child))
+                    base.SetChildIndex(child, newIndex);
+            }
+        }
+
         public Color BorderColor
         {
             get { return _border; }

@@ -83,7 +83,7 @@ namespace IPAddressControlLib
         {
             base.OnLayout(e);
             int width = ClientSize.Width / 4;
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < 4 && _fields[i] != null; i++)
                 _fields[i].SetBounds(i * width + 4, (ClientSize.Height - _fields[i].Height) / 2, width - 8, _fields[i].Height);
         }
 
