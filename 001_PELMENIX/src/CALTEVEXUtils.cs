@@ -24,7 +24,7 @@ namespace PELMENIX
         {
             DataTable table = new DataTable(type.Name);
             table.Columns.Add("EnumID", typeof(int));
-            table.Columns.Add("Enum", type);
+            table.Columns.Add("Enum", typeof(object));
             table.Columns.Add("Description", typeof(string));
             foreach (Enum value in Enum.GetValues(type))
                 table.Rows.Add(Convert.ToInt32(value), value, GetEnumKeyDescription(value));
