@@ -7,8 +7,10 @@ dotnet build tests/Tests.csproj -nologo -v q || exit 1
 dotnet build examples/SelteTixDemo/SelteTixDemo.csproj -nologo -v q || exit 1
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 cd tests/bin/Debug/net48
-xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" Tests.dll -nologo -noshadow | tee /tmp/xunit-out.txt
-status=${PIPESTATUS[0]}
+run() { xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" Tests.dll -nologo -noshadow | tee /tmp/xunit-out.txt; status=${PIPESTATUS[0]}; }
+run
+# Mono's WinForms now and then aborts the whole runtime natively; such a run ends without a summary and is run again once.
+grep -qE 'Total: [0-9]+' /tmp/xunit-out.txt || run
 line=$(grep -E 'Total: [0-9]+' /tmp/xunit-out.txt | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')

@@ -213,7 +213,7 @@ namespace PELMENIX
 
         public void ResetDiagnostics()
         {
-            tagScreenIdentifier screen = _screens_identifier_table[tabControlScreens.SelectedTab];
+            tagScreenIdentifier screen = tagScreenIdentifier.Diagnostic;
             // Clear last call and gsm failure
             DeviceScreen.GetScreen(screen)["GETDIA"] = "P1A1B1S0E0I0000O0000C00/00/00,00:00";
             DeviceScreen.GetScreen(screen)["SFTR"] = "";
