@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build tests/Tests.csproj -nologo -v q || exit 1
 dotnet build examples/SelteTixDemo/SelteTixDemo.csproj -nologo -v q || exit 1
+# The serial tests open a socat pty as a port: Mono needs the shim that answers its modem-control ioctls.
+export LD_PRELOAD="$PWD/stubs/Unit/bin/Debug/net48/libptyserial.so"
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 cd tests/bin/Debug/net48
 run() { xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" Tests.dll -nologo -noshadow | tee /tmp/xunit-out.txt; status=${PIPESTATUS[0]}; }
