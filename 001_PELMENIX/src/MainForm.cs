@@ -114,6 +114,9 @@ namespace PELMENIX
             StartSplash();
 
             InitializeComponent();
+            // Mono sizes a tool-strip text box by its text, so an empty one would be 0 pixels wide.
+            ToolBoxConnection_TextBoxDestPhone.TextBox.MinimumSize = new Size(100, 0);
+            ToolBoxConnection_TextBoxInstallerCode.TextBox.MinimumSize = new Size(60, 0);
 
             this.toolStripButtonReceiveScreen.ToolTipText = string.Empty;
             this.toolStripButtonRecevieAll.ToolTipText = string.Empty;

@@ -430,7 +430,7 @@ namespace PELMENIX
                         ComboBox cb = (ComboBox)control;
 
                         if (direction == SyncDirection.FromControlToDevice)
-                            DeviceScreen.SetValueEx(command, cb.SelectedValue.ToString());
+                            DeviceScreen.SetValueEx(command, Helper.ConvertObjectValueToDeviceValue(command, cb.SelectedValue));
 
                         object value = DeviceScreen.GetValueEx(command);
                         cb.SelectedValue = value;
