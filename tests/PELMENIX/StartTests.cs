@@ -40,5 +40,60 @@ namespace Tests.PELMENIX
                 }
             }
         }
+
+        private static void Walk(Control parent, System.Collections.Generic.List<Control> found)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                found.Add(c);
+                Walk(c, found);
+            }
+        }
+
+        [Fact]
+        public void EveryScreenControlTagNamesADeviceVariableOfTheTypeItsControlEdits()
+        {
+            lock (typeof(DeviceScreen))
+            {
+                AppDomain.CurrentDomain.SetData("APPLICATION_POINT", tagAppPoint.RALNOTIX);
+                MainForm form = new MainForm();
+                try
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    System.Collections.Generic.List<Control> controls = new System.Collections.Generic.List<Control>();
+                    Walk(form.screensForm, controls);
+                    System.Collections.Generic.HashSet<string> bound = new System.Collections.Generic.HashSet<string>();
+                    foreach (Control c in controls)
+                    {
+                        bool input = c is FlagCheckedListBox || c is NumericUpDown || c is TextBox || c is ComboBox || c is CheckBox || c is IPAddressControlLib.IPAddressControl;
+                        if (!input || !(c.Tag is string) || (string)c.Tag == "" || c.Parent is IPAddressControlLib.IPAddressControl)
+                            continue;
+                        Flobbster.Windows.Forms.PropertySpec ps = DeviceScreen.GetPropertySpec((string)c.Tag);
+                        Assert.True(ps != null, c.Name + " " + c.Tag);
+                        Type type = Type.GetType(ps.TypeName);
+                        if (c is NumericUpDown)
+                            Assert.Equal(typeof(int), type);
+                        else if (c is FlagCheckedListBox)
+                            Assert.Equal(typeof(PELMENIX_EVENT_BITS), type);
+                        else if (c is ComboBox)
+                            Assert.True(type.IsEnum, c.Name);
+                        else if (c is CheckBox)
+                            Assert.True(type == typeof(int) || type.IsEnum, c.Name);
+                        else
+                            Assert.Equal(typeof(string), type);
+                        bound.Add((string)c.Tag);
+                    }
+                    foreach (string tag in ("SSRV SMSO PPET PPRP PPSP PPMS RLMD RSST CLDG ICDS PRTP PRDT SYRW SYRT PINC PWIN PWFM MTDT GSLT PSLT " +
+                        "I1MS I2MS I3MS I4MS I1MR I2MR I3MR I4MR I1LB I2LB I3LB I4LB I1RD I2RD I3RD I4RD I1TY I2TY I3TY I4TY " +
+                        "I1TR I2TR I3TR I4TR U1PR U2PR U3PR U4PR U3TY U4TY").Split(' '))
+                        Assert.Contains(tag, bound);
+                }
+                finally
+                {
+                    form.Dispose();
+                }
+            }
+        }
     }
 }
