@@ -14,7 +14,7 @@ namespace Tests.PELMENIX
     public class ProtocolTests
     {
         /// <summary>A socat pty linked as COM4 in a new folder, its far end running Unit.exe in the given mode (or a second pty).</summary>
-        private sealed class Line : IDisposable
+        internal sealed class Line : IDisposable
         {
             public readonly string Port;
             public readonly string Far;
