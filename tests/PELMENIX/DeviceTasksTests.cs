@@ -54,12 +54,12 @@ namespace Tests.PELMENIX
             return closer;
         }
 
-        [Fact]
-        public void ReceiveAllThenSendScreenReachTheUnit()
+        /// <summary>The main window of the RALNOTIX edition, shown, with the protocol on a line to the unit in the given mode.</summary>
+        private static void WithProgram<T>(string mode, T protocol, Action<MainForm, T> body) where T : COMProtocolBase
         {
             lock (typeof(DeviceScreen))
-            using (ProtocolTests.Line line = new ProtocolTests.Line("direct"))
-            using (DirectProtocol protocol = new DirectProtocol())
+            using (ProtocolTests.Line line = new ProtocolTests.Line(mode))
+            using (protocol)
             {
                 AppDomain.CurrentDomain.SetData("APPLICATION_POINT", tagAppPoint.RALNOTIX);
                 MainForm form = new MainForm();
@@ -67,24 +67,7 @@ namespace Tests.PELMENIX
                 {
                     form.Show();
                     protocol.ComPort.PortName = line.Port;
-                    Assert.Equal(DialogResult.OK, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol));
-                    Helper.SetActiveProtocol(protocol);
-                    TabControl tabs = form.screensForm.GetTab();
-                    using (Timer closer = Closer())
-                        form.screensForm.ReceiveAll();
-                    Assert.Equal("1.00", Find(tabs, "SFTR").Text);
-
-                    // the user edits the Parameters screen and sends it
-                    tabs.SelectedIndex = (int)tagScreenIdentifier.Parameters;
-                    ((NumericUpDown)Find(tabs, "PPET")).Value = 9;
-                    ((ComboBox)Find(tabs, "PRDT")).SelectedValue = CALTEVEX_HOURS._7;
-                    using (Timer closer = Closer())
-                        form.screensForm.SendScreen();
-                    string value;
-                    Assert.True(protocol.GetVar("PPET", out value));
-                    Assert.Equal("9", value);
-                    Assert.True(protocol.GetVar("PRDT", out value));
-                    Assert.Equal("0700", value);
+                    body(form, protocol);
                 }
                 finally
                 {
@@ -96,28 +79,41 @@ namespace Tests.PELMENIX
         }
 
         [Fact]
+        public void ReceiveAllThenSendScreenReachTheUnit()
+        {
+            WithProgram("direct", new DirectProtocol(), (form, protocol) =>
+            {
+                Assert.Equal(DialogResult.OK, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol));
+                Helper.SetActiveProtocol(protocol);
+                TabControl tabs = form.screensForm.GetTab();
+                using (Timer closer = Closer())
+                    form.screensForm.ReceiveAll();
+                Assert.Equal("1.00", Find(tabs, "SFTR").Text);
+
+                // the user edits the Parameters screen and sends it
+                tabs.SelectedIndex = (int)tagScreenIdentifier.Parameters;
+                ((NumericUpDown)Find(tabs, "PPET")).Value = 9;
+                ((ComboBox)Find(tabs, "PRDT")).SelectedValue = CALTEVEX_HOURS._7;
+                using (Timer closer = Closer())
+                    form.screensForm.SendScreen();
+                string value;
+                Assert.True(protocol.GetVar("PPET", out value));
+                Assert.Equal("9", value);
+                Assert.True(protocol.GetVar("PRDT", out value));
+                Assert.Equal("0700", value);
+            });
+        }
+
+        [Fact]
         public void CancelledDialupConnectLeavesThePortClosed()
         {
-            lock (typeof(DeviceScreen))
-            using (ProtocolTests.Line line = new ProtocolTests.Line("dialup"))
-            using (DialupProtocol protocol = new DialupProtocol())
+            WithProgram("dialup", new DialupProtocol(), (form, protocol) =>
             {
-                AppDomain.CurrentDomain.SetData("APPLICATION_POINT", tagAppPoint.RALNOTIX);
-                MainForm form = new MainForm();
-                try
-                {
-                    form.Show();
-                    protocol.ComPort.PortName = line.Port;
-                    protocol.DestPhoneNumber = "0555550100";
-                    Assert.Equal(DialogResult.Cancel, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol, null, true));
-                    Assert.False(protocol.IsOpen());
-                    Assert.False(protocol.IsSuspend());
-                }
-                finally
-                {
-                    form.Dispose();
-                }
-            }
+                protocol.DestPhoneNumber = "0555550100";
+                Assert.Equal(DialogResult.Cancel, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol, null, true));
+                Assert.False(protocol.IsOpen());
+                Assert.False(protocol.IsSuspend());
+            });
         }
     }
 }
