@@ -21,7 +21,7 @@ namespace PELMENIX
             labelTitle.SetBounds(144, 30, 220, 20);
             Label labelVersion = new Label();
             labelVersion.Name = "labelVersion";
-            labelVersion.Text = "Version " + Application.ProductVersion;
+            labelVersion.Text = "Version " + typeof(AboutForm).Assembly.GetName().Version;
             labelVersion.SetBounds(144, 60, 220, 20);
             Button buttonOK = new Button();
             buttonOK.Text = Resources.OK;

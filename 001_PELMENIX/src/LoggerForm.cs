@@ -49,7 +49,10 @@ namespace PELMENIX
 
         public void Shutdown()
         {
-            ((Hierarchy)log4net.LogManager.GetRepository()).Root.RemoveAppender(appender);
+            // Closing calls this and so does Dispose; the appender is removed once.
+            Logger root = ((Hierarchy)log4net.LogManager.GetRepository()).Root;
+            if (root.Appenders.Contains(appender))
+                root.RemoveAppender(appender);
         }
 
         protected override void Dispose(bool disposing)

@@ -179,7 +179,7 @@ namespace Unit
         static string Answer(string msg)
         {
             if (msg == "GETDIA")
-                return "P1A1B1S4E0I0000O0000C" + (DateTime.Now + clockOffset).ToString("dd/MM/yy,HH:mm", CultureInfo.InvariantCulture);
+                return "P0A0B0S4E0I0000O0000C" + (DateTime.Now + clockOffset).ToString("dd/MM/yy,HH:mm", CultureInfo.InvariantCulture);
             if (msg == "EXTPRG")
                 return "0";
             if (msg.StartsWith("CLK "))

@@ -76,7 +76,7 @@ namespace Tests.PELMENIX
                 Assert.Equal("3", all["MSCF"]);
                 Dictionary<string, object> diagnostics;
                 Helper.ParseDiagnostics(all["GETDIA"], out diagnostics);
-                Assert.True((bool)diagnostics["AC"]);
+                Assert.Equal(4, diagnostics["SIGNAL"]);
 
                 global::PELMENIX.Properties.Settings.Default.UseChecksum = false;
                 try
