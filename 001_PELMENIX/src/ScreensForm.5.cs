@@ -235,6 +235,7 @@ namespace PELMENIX
             if (control is FollowMeEventsListView)
             {
                 FollowMeEventsListView flc = (FollowMeEventsListView)control;
+                flc.ItemCheck += new GlacialComponents.Controls.GlacialListView.GlacialListView.GLVCheckChangedEventDelegate(glacialListView1ItemCheck_Handler);
                 glacialListView1.Init();
             }
             else

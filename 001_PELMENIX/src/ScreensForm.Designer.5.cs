@@ -169,6 +169,9 @@ namespace PELMENIX
 			this.printPreviewDialog1.Name = "printPreviewDialog1";
 			this.toolTip1.SetToolTip(this.printPreviewDialog1, resources.GetString("printPreviewDialog1.ToolTip"));
 			this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
+			this.printDocument1.QueryPageSettings += new System.Drawing.Printing.QueryPageSettingsEventHandler(this.printDocument1_QueryPageSettings);
+			// Each rendering (the preview, then printing from it) starts at the first page.
+			this.printDocument1.BeginPrint += delegate { printPage = 0; };
 			//
 			// ScreensForm
 			//

@@ -304,22 +304,14 @@ namespace PELMENIX
         #endregion
 
         #region Print Methods
-        // Procedure to capture the entire form.
+        // Procedure to capture the entire form, copied from the screen as it shows; CopyFromScreen
+        // also works where gdi32's BitBlt does not exist (Mono).
         public void CaptureScreen()
         {
-            Graphics myGraphics = this.CreateGraphics();
             Size s = this.Size;
-            memoryImage = new Bitmap(s.Width, s.Height, myGraphics);
-        
-            Graphics memoryGraphics = Graphics.FromImage(memoryImage);
-            IntPtr dc1 = myGraphics.GetHdc();
-            IntPtr dc2 = memoryGraphics.GetHdc();
-
-            BitBlt(dc2, 0, 0, this.tabControlScreens.SelectedTab.ClientRectangle.Width, 
-                this.ClientRectangle.Height, dc1, 0, 0, 13369376);
-
-            myGraphics.ReleaseHdc(dc1);
-            memoryGraphics.ReleaseHdc(dc2);
+            memoryImage = new Bitmap(s.Width, s.Height);
+            using (Graphics memoryGraphics = Graphics.FromImage(memoryImage))
+                memoryGraphics.CopyFromScreen(this.PointToScreen(Point.Empty), Point.Empty, s);
         }
 
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -459,6 +451,8 @@ namespace PELMENIX
             : base()
         {
             this.EmbeddedControlShow += new GlacialComponents.Controls.GlacialListView.GLVBeforeEditEventHandlerDelegate(EmbeddedControlShow_Handler);
+            this.ItemCheck += new GlacialComponents.Controls.GlacialListView.GlacialListView.GLVCheckChangedEventDelegate(ItemCheck_Handler);
+            this.AfterCellEdit += new GlacialComponents.Controls.GlacialListView.GLVEmbeddedControlEventHandler(AfterCellEdit_Handler);
         }
 
         public void EnableInput3(bool enable)
