@@ -20,81 +20,52 @@ namespace Tests.PELMENIX
                         if (c is Button)
                             ((Button)c).PerformClick();
                 };
-            using (Timer closer = Closer())
+            using (Timer answerer = Ui.Answerer())
                 return task.ShowDialog(form);
         }
 
-        private static Control Find(Control parent, string tag)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if ((c.Tag as string) == tag)
-                    return c;
-                Control found = Find(c, tag);
-                if (found != null)
-                    return found;
-            }
-            return null;
-        }
-
-        /// <summary>Closes message boxes as a user would, such as the one that ends a cancelled task.</summary>
-        private static Timer Closer()
-        {
-            Timer closer = new Timer();
-            closer.Interval = 200;
-            closer.Tick += delegate
-            {
-                List<Form> boxes = new List<Form>();
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name.Contains("MessageBox"))
-                        boxes.Add(f);
-                boxes.ForEach(f => f.Close());
-            };
-            closer.Start();
-            return closer;
-        }
-
         /// <summary>The main window of the RALNOTIX edition, shown, with the protocol on a line to the unit in the given mode.</summary>
-        private static void WithProgram<T>(string mode, T protocol, Action<MainForm, T> body) where T : COMProtocolBase
+        private static void WithProgram<T>(string mode, T protocol, Action<MainForm, T, ProtocolTests.Line> body) where T : COMProtocolBase
         {
-            lock (typeof(DeviceScreen))
             using (ProtocolTests.Line line = new ProtocolTests.Line(mode))
             using (protocol)
-            {
-                AppDomain.CurrentDomain.SetData("APPLICATION_POINT", tagAppPoint.RALNOTIX);
-                MainForm form = new MainForm();
-                try
+                Ui.WithMainForm(form =>
                 {
-                    form.Show();
                     protocol.ComPort.PortName = line.Port;
-                    body(form, protocol);
-                }
-                finally
-                {
-                    Helper.SetActiveProtocol(null);
-                    protocol.Close();
-                    form.Dispose();
-                }
-            }
+                    try
+                    {
+                        body(form, protocol, line);
+                    }
+                    finally
+                    {
+                        protocol.Close();
+                    }
+                });
+        }
+
+        /// <summary>Connects as the Connect button does; the program is then online.</summary>
+        private static TabControl Connect(MainForm form, IProtocol protocol)
+        {
+            Assert.Equal(DialogResult.OK, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol));
+            Helper.SetActiveProtocol(protocol);
+            return form.screensForm.GetTab();
         }
 
         [Fact]
         public void ReceiveAllThenSendScreenReachTheUnit()
         {
-            WithProgram("direct", new DirectProtocol(), (form, protocol) =>
+            WithProgram("direct", new DirectProtocol(), (form, protocol, line) =>
             {
-                Assert.Equal(DialogResult.OK, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol));
-                Helper.SetActiveProtocol(protocol);
-                TabControl tabs = form.screensForm.GetTab();
-                using (Timer closer = Closer())
+                TabControl tabs = Connect(form, protocol);
+                using (Timer answerer = Ui.Answerer())
                     form.screensForm.ReceiveAll();
-                Assert.Equal("1.00", Find(tabs, "SFTR").Text);
+                Assert.Equal("1.00", Ui.Find(tabs, "SFTR").Text);
 
                 // the user edits the Parameters screen and sends it
                 tabs.SelectedIndex = (int)tagScreenIdentifier.Parameters;
-                ((NumericUpDown)Find(tabs, "PPET")).Value = 9;
-                ((ComboBox)Find(tabs, "PRDT")).SelectedValue = CALTEVEX_HOURS._7;
-                using (Timer closer = Closer())
+                ((NumericUpDown)Ui.Find(tabs, "PPET")).Value = 9;
+                ((ComboBox)Ui.Find(tabs, "PRDT")).SelectedValue = CALTEVEX_HOURS._7;
+                using (Timer answerer = Ui.Answerer())
                     form.screensForm.SendScreen();
                 string value;
                 Assert.True(protocol.GetVar("PPET", out value));
@@ -107,12 +78,36 @@ namespace Tests.PELMENIX
         [Fact]
         public void CancelledDialupConnectLeavesThePortClosed()
         {
-            WithProgram("dialup", new DialupProtocol(), (form, protocol) =>
+            WithProgram("dialup", new DialupProtocol(), (form, protocol, line) =>
             {
                 protocol.DestPhoneNumber = "0555550100";
                 Assert.Equal(DialogResult.Cancel, Run(form, DeviceTasksForm.DeviceOperation.Open, protocol, null, true));
                 Assert.False(protocol.IsOpen());
                 Assert.False(protocol.IsSuspend());
+            });
+        }
+
+        [Fact]
+        public void SmsLinkSendsAFieldButRefusesReceiveAndOpeningATemplate()
+        {
+            WithProgram("sms", new SMSProtocol(), (form, protocol, line) =>
+            {
+                TabControl tabs = Connect(form, protocol);
+                using (Timer answerer = Ui.Answerer())
+                {
+                    form.screensForm.ReceiveAll();
+                    form.OnOpen(null, EventArgs.Empty);
+                }
+                Assert.Equal("", form.activeConfigFile);
+
+                // "send to device" from a field's context menu
+                Control field = Ui.Find(tabs, "PPET");
+                ((NumericUpDown)field).Value = 7;
+                form.screensForm.GetType().GetMethod("SendItemToDevice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form.screensForm, new object[] { field });
+                protocol.Close();
+                string log = line.UnitLog();
+                Assert.Contains("SMS PPET=7 -> 0", log);
+                Assert.DoesNotContain("GETMEM", log);
             });
         }
     }

@@ -8,11 +8,6 @@ namespace Tests.PELMENIX
 {
     public class StartTests
     {
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
         [Theory]
         [InlineData("RALNOTIX", 3)]
         [InlineData("FENBENEX", 2)]
@@ -26,7 +21,7 @@ namespace Tests.PELMENIX
                 {
                     form.Show();
                     Application.DoEvents();
-                    ComboBox types = Field<ToolStripComboBox>(form, "ToolBoxConnection_ComboConnections").ComboBox;
+                    ComboBox types = Ui.Field<ToolStripComboBox>(form, "ToolBoxConnection_ComboConnections").ComboBox;
                     Assert.Equal(connections, types.Items.Count);
                     Assert.IsType<DirectProtocol>(types.Items[0]);
                     Assert.NotNull(form.screensForm.DockPanel);
@@ -53,47 +48,36 @@ namespace Tests.PELMENIX
         [Fact]
         public void EveryScreenControlTagNamesADeviceVariableOfTheTypeItsControlEdits()
         {
-            lock (typeof(DeviceScreen))
+            Ui.WithMainForm(form =>
             {
-                AppDomain.CurrentDomain.SetData("APPLICATION_POINT", tagAppPoint.RALNOTIX);
-                MainForm form = new MainForm();
-                try
+                System.Collections.Generic.List<Control> controls = new System.Collections.Generic.List<Control>();
+                Walk(form.screensForm, controls);
+                System.Collections.Generic.HashSet<string> bound = new System.Collections.Generic.HashSet<string>();
+                foreach (Control c in controls)
                 {
-                    form.Show();
-                    Application.DoEvents();
-                    System.Collections.Generic.List<Control> controls = new System.Collections.Generic.List<Control>();
-                    Walk(form.screensForm, controls);
-                    System.Collections.Generic.HashSet<string> bound = new System.Collections.Generic.HashSet<string>();
-                    foreach (Control c in controls)
-                    {
-                        bool input = c is FlagCheckedListBox || c is NumericUpDown || c is TextBox || c is ComboBox || c is CheckBox || c is IPAddressControlLib.IPAddressControl;
-                        if (!input || !(c.Tag is string) || (string)c.Tag == "" || c.Parent is IPAddressControlLib.IPAddressControl)
-                            continue;
-                        Flobbster.Windows.Forms.PropertySpec ps = DeviceScreen.GetPropertySpec((string)c.Tag);
-                        Assert.True(ps != null, c.Name + " " + c.Tag);
-                        Type type = Type.GetType(ps.TypeName);
-                        if (c is NumericUpDown)
-                            Assert.Equal(typeof(int), type);
-                        else if (c is FlagCheckedListBox)
-                            Assert.Equal(typeof(PELMENIX_EVENT_BITS), type);
-                        else if (c is ComboBox)
-                            Assert.True(type.IsEnum, c.Name);
-                        else if (c is CheckBox)
-                            Assert.True(type == typeof(int) || type.IsEnum, c.Name);
-                        else
-                            Assert.Equal(typeof(string), type);
-                        bound.Add((string)c.Tag);
-                    }
-                    foreach (string tag in ("SSRV SMSO PPET PPRP PPSP PPMS RLMD RSST CLDG ICDS PRTP PRDT SYRW SYRT PINC PWIN PWFM MTDT GSLT PSLT " +
-                        "I1MS I2MS I3MS I4MS I1MR I2MR I3MR I4MR I1LB I2LB I3LB I4LB I1RD I2RD I3RD I4RD I1TY I2TY I3TY I4TY " +
-                        "I1TR I2TR I3TR I4TR U1PR U2PR U3PR U4PR U3TY U4TY").Split(' '))
-                        Assert.Contains(tag, bound);
+                    bool input = c is FlagCheckedListBox || c is NumericUpDown || c is TextBox || c is ComboBox || c is CheckBox || c is IPAddressControlLib.IPAddressControl;
+                    if (!input || !(c.Tag is string) || (string)c.Tag == "" || c.Parent is IPAddressControlLib.IPAddressControl)
+                        continue;
+                    Flobbster.Windows.Forms.PropertySpec ps = DeviceScreen.GetPropertySpec((string)c.Tag);
+                    Assert.True(ps != null, c.Name + " " + c.Tag);
+                    Type type = Type.GetType(ps.TypeName);
+                    if (c is NumericUpDown)
+                        Assert.Equal(typeof(int), type);
+                    else if (c is FlagCheckedListBox)
+                        Assert.Equal(typeof(PELMENIX_EVENT_BITS), type);
+                    else if (c is ComboBox)
+                        Assert.True(type.IsEnum, c.Name);
+                    else if (c is CheckBox)
+                        Assert.True(type == typeof(int) || type.IsEnum, c.Name);
+                    else
+                        Assert.Equal(typeof(string), type);
+                    bound.Add((string)c.Tag);
                 }
-                finally
-                {
-                    form.Dispose();
-                }
-            }
+                foreach (string tag in ("SSRV SMSO PPET PPRP PPSP PPMS RLMD RSST CLDG ICDS PRTP PRDT SYRW SYRT PINC PWIN PWFM MTDT GSLT PSLT " +
+                    "I1MS I2MS I3MS I4MS I1MR I2MR I3MR I4MR I1LB I2LB I3LB I4LB I1RD I2RD I3RD I4RD I1TY I2TY I3TY I4TY " +
+                    "I1TR I2TR I3TR I4TR U1PR U2PR U3PR U4PR U3TY U4TY").Split(' '))
+                    Assert.Contains(tag, bound);
+            });
         }
     }
 }
