@@ -42,6 +42,12 @@ namespace Tests.PELMENIX
                 }
                 Assert.Equal("Front shop", form.screensForm.ClientName);
                 Assert.Equal(12, ((NumericUpDown)Ui.Find(tabs, "PPET")).Value);
+
+                // Reset Screen goes back to the open template's values
+                ((NumericUpDown)Ui.Find(tabs, "PPET")).Value = 20;
+                tabs.SelectedIndex = (int)tagScreenIdentifier.Parameters;
+                form.screensForm.ResetScreen();
+                Assert.Equal(12, ((NumericUpDown)Ui.Find(tabs, "PPET")).Value);
                 File.Delete(file);
             });
         }
