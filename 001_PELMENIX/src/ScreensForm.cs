@@ -13,7 +13,6 @@ using log4net.Core;
 using log4net.Layout;
 using log4net.Repository;
 using log4net.Repository.Hierarchy;
-using System.Runtime.InteropServices;
 
 namespace PELMENIX
 {
@@ -22,17 +21,6 @@ namespace PELMENIX
 	/// </summary>
 	public partial class ScreensForm : WeifenLuo.WinFormsUI.DockContent
     {
-        /// <summary>
-        /// Copies a rectangle of pixels from the source device context to the destination one, and
-        /// dwRop selects the raster operation that combines them. Both handles must be live device
-        /// contexts. A handle taken with Graphics.GetHdc keeps that Graphics locked until
-        /// ReleaseHdc is called, so nothing may be drawn through it in between.
-        /// </summary>
-        [DllImport("gdi32.dll")]
-        public static extern long BitBlt(IntPtr hdcDest, int nXDest, int nYDest,
-           int nWidth, int nHeight, IntPtr hdcSrc, int nXSrc, int nYSrc,
-           int dwRop);
-
         #region Private fields
 
         private MainForm mainForm;
