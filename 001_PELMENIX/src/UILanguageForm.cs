@@ -23,6 +23,8 @@ namespace PELMENIX
                 if (File.Exists(Path.Combine(dir, "PELMENIX.resources.dll")))
                     this.listBoxCultures.Items.Add(CultureInfo.GetCultureInfo(Path.GetFileName(dir)));
             this.listBoxCultures.DisplayMember = "NativeName";
+            this.listBoxCultures.FormattingEnabled = true;
+            this.listBoxCultures.Format += new ListControlConvertEventHandler(OnFormatCulture);
             this.listBoxCultures.SelectedIndex = 0;
             foreach (CultureInfo culture in this.listBoxCultures.Items)
                 if (Thread.CurrentThread.CurrentUICulture.Name.StartsWith(culture.Name))
@@ -41,6 +43,13 @@ namespace PELMENIX
             this.ClientSize = new Size(314, 144);
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = Resources.ApplicationTitle;
+        }
+
+        private void OnFormatCulture(object sender, ListControlConvertEventArgs e)
+        {
+            // Some native names begin in lower case (português); the list starts each with a capital.
+            CultureInfo culture = (CultureInfo)e.ListItem;
+            e.Value = culture.TextInfo.ToUpper(culture.NativeName[0]) + culture.NativeName.Substring(1);
         }
 
         private void OnOK(object sender, EventArgs e)

@@ -79,5 +79,47 @@ namespace Tests.PELMENIX
                     Assert.Contains(tag, bound);
             });
         }
+
+        private static void ChooseUILanguage(MainForm form, string culture)
+        {
+            using (Timer chooser = new Timer())
+            {
+                chooser.Interval = 200;
+                chooser.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is UILanguageForm)
+                        {
+                            ListBox list = Ui.Field<ListBox>(f, "listBoxCultures");
+                            foreach (System.Globalization.CultureInfo c in list.Items)
+                                if (c.Name == culture)
+                                    list.SelectedItem = c;
+                            ((Button)f.Controls[1]).PerformClick();
+                            return;
+                        }
+                };
+                chooser.Start();
+                form.OnChangeUILanguage(null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void UILanguageRenamesMenusScreenTabsAndConnectionTypes()
+        {
+            Ui.WithMainForm(form =>
+            {
+                ToolStripMenuItem file = Ui.Field<ToolStripMenuItem>(form, "fileToolStripMenuItem1");
+                ComboBox types = Ui.Field<ToolStripComboBox>(form, "ToolBoxConnection_ComboConnections").ComboBox;
+                ChooseUILanguage(form, "pt");
+                Assert.Equal("&Ficheiro", file.Text);
+                Assert.Equal("Parâmetros", form.screensForm.GetTab().TabPages[1].Text);
+                Assert.Equal("Direta (cabo local)", types.Items[0].ToString());
+
+                ChooseUILanguage(form, "en");
+                Assert.Equal("&File", file.Text);
+                Assert.Equal("Parameters", form.screensForm.GetTab().TabPages[1].Text);
+                Assert.Equal("Direct (local cable)", types.Items[0].ToString());
+            });
+        }
     }
 }
