@@ -48,8 +48,8 @@ namespace PELMENIX
         private void OnFormatCulture(object sender, ListControlConvertEventArgs e)
         {
             // Some native names begin in lower case (português); the list starts each with a capital.
-            CultureInfo culture = (CultureInfo)e.ListItem;
-            e.Value = culture.TextInfo.ToUpper(culture.NativeName[0]) + culture.NativeName.Substring(1);
+            string name = (string)e.Value;
+            e.Value = ((CultureInfo)e.ListItem).TextInfo.ToUpper(name[0]) + name.Substring(1);
         }
 
         private void OnOK(object sender, EventArgs e)
