@@ -89,11 +89,16 @@ namespace PELMENIX
             if (_disposed)
                 return;
 
+            if (IsOpen())
+                Close();
             _disposed = true;
             // Setting both events wakes any waiting thread, so the keep-alive loop can see
-            // _disposed and exit.
+            // _disposed and exit; then the events are released.
             _manual_reset_event_idle.Set();
             _manual_reset_event_comm.Set();
+            _ka_thread.Join();
+            _manual_reset_event_idle.Close();
+            _manual_reset_event_comm.Close();
         }
         #endregion
 
@@ -370,6 +375,8 @@ namespace PELMENIX
                         log.Info("Rx [" + rx.IndexOf(rxs) + "]: " + rx);
                 }
             }
+            if (rx.IndexOf(rxs) >= 0)
+                return true;
             log.Error(string.Format("Got no ack from device. Timeout expired [{0} ms]",timeout));
             return false;
         }
@@ -384,9 +391,11 @@ namespace PELMENIX
 			if(!ret)
 			{
                 log.Error("Failed to read device software version " + this.comPort.PortName);
-                // This retry's result is thrown away; the method still returns false with an empty
-                // status.
+                // One retry; its answer is used when it succeeds.
                 ret = this.GetVar("SFTR", out res);
+			}
+			if(!ret)
+			{
 				pelmenixFirmwareInfo=new PELMENIXDeviceStatus();
 				return false;
 			}
@@ -427,6 +436,7 @@ namespace PELMENIX
                 try
                 {
                     log.Info("Opening com port {" + comPort.PortName + "} ...");
+                    comPort.Encoding = encoding;
                     comPort.Open();
                     log.Info("Com port {" + comPort.PortName + "} opened.");
                 }
@@ -530,9 +540,13 @@ namespace PELMENIX
 
             // Gate that serialises exchanges. WritePacket resets it and every exit path of
             // ReadPacket sets it again, so a write not followed by a read makes the next write
-            // wait the full 8000 ms before going ahead anyway.
-            _manual_reset_event_comm.WaitOne(8000, false);
-            _manual_reset_event_comm.Reset();
+            // wait the full 8000 ms before going ahead anyway. The lock makes the wait and the
+            // reset one step, so only one writer passes each time the gate opens.
+            lock (_manual_reset_event_comm)
+            {
+                _manual_reset_event_comm.WaitOne(8000, false);
+                _manual_reset_event_comm.Reset();
+            }
             // Marks traffic so the keep-alive loop postpones its next poll.
             _manual_reset_event_idle.Set();
 
@@ -568,8 +582,8 @@ namespace PELMENIX
                 else
                 {
                     msg2write = String.Format("{0}{1}{2}", (char)2, message, (char)3);
-                    // Char writes are encoded by the SerialPort's own Encoding property, not by
-                    // the encoding field.
+                    // Char writes are encoded by the SerialPort's own Encoding property, which
+                    // Open sets to the encoding field.
                     comPort.Write(msg2write.ToCharArray(), 0, msg2write.Length);
   
                 }
@@ -611,7 +625,10 @@ namespace PELMENIX
                 return false;
 
             if (IsSuspend())
+            {
+                _manual_reset_event_comm.Set();
                 return false;
+            }
 
             _manual_reset_event_idle.Set();
 
@@ -721,9 +738,12 @@ namespace PELMENIX
             // Loop through all received variables.
             while (true)
             {
-                // Lets Suspend abort a long variable listing between packets.
+                // Lets Suspend abort a long variable listing between packets; the gate opens again.
                 if (IsSuspend())
+                {
+                    _manual_reset_event_comm.Set();
                     return false;
+                }
 
                 b = ReadPacket(out strVar);
                 if (b == false)
@@ -898,7 +918,7 @@ namespace PELMENIX
                 // limit of 96, 90 collected characters plus "ab=12" and its separator (6) make 96
                 // and still fit. One more character would send the 90 and start a new packet with
                 // the new entry.
-                if ((pktFirstType.Length + varStr.Length) > MAXPacketLength)
+                if (pktFirstType != "" && (pktFirstType.Length + varStr.Length) > MAXPacketLength)
                 {
                     // Send packet.
                     b = WritePacket(pktFirstType.Substring(0, pktFirstType.Length - 1));

@@ -260,7 +260,10 @@ namespace PELMENIX
                     }
                 }
                 object retnValue = Helper.ConvertDeviceValueToObjectValue(ps.Name, Type.GetType(ps.TypeName), value);
-                ps.DefaultValue = retnValue;
+                if (retnValue == null)
+                    log.Error("DeviceScreen:Receive ConvertDeviceValueToObjectValue is null : " + ps.Name + "=" + value);
+                else
+                    ps.DefaultValue = retnValue;
             }
             return true;
         }
@@ -280,7 +283,8 @@ namespace PELMENIX
                 value = config.Get("Value");
                 ps.Init = true;
                 object retnValue = Helper.ConvertDeviceValueToObjectValue(ps.Name, Type.GetType(ps.TypeName), value);
-                ps.DefaultValue = retnValue;
+                if (retnValue != null)
+                    ps.DefaultValue = retnValue;
             }
             return;
         }

@@ -159,6 +159,7 @@ namespace PELMENIX
 				}
 				if(this.IsSuspend())
 				{
+					this.comPort.Write("+++ATH0\r");
 					base.Close();
 					return false;
 				}

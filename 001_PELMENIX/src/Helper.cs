@@ -235,7 +235,7 @@ namespace PELMENIX
         public static bool ParseDiagnostics(string cmdValue, out System.Collections.Generic.Dictionary<string, object> dic)
         {
             // Every key is seeded before parsing. If the reply is short or malformed, the fields
-            // not yet reached keep these defaults and the method still returns true.
+            // not yet reached keep these defaults and the method returns false.
             dic = new System.Collections.Generic.Dictionary<string, object>();
             string[] tokens = null;
             dic.Add("PSTN", false);
@@ -284,9 +284,9 @@ namespace PELMENIX
             catch (Exception ex)
             {
                 log.Error("GETDIA parse error", ex);
+                return false;
             }
-            // This is always true, even after a parse error, so callers cannot tell a failed parse
-            // from a reply that reports everything off.
+            // Reached only when every field was read.
             return true;
         }
 
@@ -361,9 +361,11 @@ namespace PELMENIX
                     {
                         int tempInt = int.Parse(value);
                         // The device sends hours as HH00. "0700" parses to 700 and is then cut
-                        // back to 7, while "0000" gives 0.
+                        // back to 7, while "0000" is hour 24, as it is sent.
                         if (value.Length == 4 && value[2] == '0' && value[3] == '0')
                             tempInt = int.Parse(value[0].ToString() + value[1].ToString());
+                        if (tempInt == 0)
+                            tempInt = 24;
                         return Enum.Parse(type, tempInt.ToString());
                     }
                     else if (type == typeof(PELMENIX_EVENT_BITS))

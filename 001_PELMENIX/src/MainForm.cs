@@ -488,6 +488,7 @@ namespace PELMENIX
             DeviceTasksForm dtf = new DeviceTasksForm(screensForm, this, DeviceTasksForm.DeviceOperation.Open, null);
             dtf.workingProtocol = protocol;
             bool result = (dtf.ShowDialog() == DialogResult.OK) ? true : false;
+            dtf.Dispose();
 
             if (result)
             {
@@ -769,6 +770,7 @@ namespace PELMENIX
         {
             AboutForm frm = new AboutForm();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         public void OnSetDeviceClock(object sender, EventArgs e)
@@ -785,6 +787,7 @@ namespace PELMENIX
             {
                 screensForm.DeviceClock = frm.dateTimePicker1.Value;
             }
+            frm.Dispose();
         }
 
         public void OnSetDeviceLanguageParameters(object sender, EventArgs e)

@@ -122,8 +122,7 @@ namespace PELMENIX
 					if(WriteAndWaitForString(cmd,"> "))
 					{
 						// Ctrl-Z (0x1A) ends the message body and makes the modem send it.
-						text=text+(char)0x1A;
-						if(WriteAndWaitForString(text,"+CMGS: "))
+						if(WriteAndWaitForString(text+(char)0x1A,"+CMGS: "))
 						{
 							// OK has to show up in whatever arrives right after "+CMGS: ", or the
 							// attempt counts as failed and is retried.
@@ -146,12 +145,11 @@ namespace PELMENIX
 		{
 			string s=var;
 			// The value is the second space-separated word, e.g. "ABC 12" gives "12"; a var with
-			// no space throws. The SMS send result is ignored and true is always returned.
+			// no space throws. True only means the SMS was sent.
 			value=s.Split(' ')[1];
 			log.Info("Sending SMS ...");
 			log.Debug(var);
-			this.SendSMS(DestPhoneNumber, this.installerCodeNumber.ToString()+var);
-			return true;
+			return this.SendSMS(DestPhoneNumber, this.installerCodeNumber.ToString()+var);
 		}
 
 		public override bool GetVar(string var, out string value)
@@ -183,7 +181,7 @@ namespace PELMENIX
 				// A message is flushed before the next pair would take the body past 150
 				// characters (code not counted); a single pair longer than that still goes out
 				// alone.
-				if(s.Length+s1.Length > 150)
+				if(s!="" && s.Length+s1.Length > 150)
 				{
 					tx=this.installerCodeNumber.ToString()+s.Substring(0,s.Length-1);
 					if(!this.SendSMS(DestPhoneNumber,tx))

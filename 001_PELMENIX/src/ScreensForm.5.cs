@@ -26,14 +26,16 @@ namespace PELMENIX
             IniConfigSource source = new IniConfigSource(iniAppDefs);
 
             System.IO.StreamWriter file = null;
-            file = new System.IO.StreamWriter("device.tsv");
-            // Each line reaches the file as soon as it is written.
-            file.AutoFlush = true;
-            foreach (IConfig config in source.Configs)
+            using (file = new System.IO.StreamWriter("device.tsv"))
             {
-                string cmd = config.Name;
-                string description = config.Get("Description");
-                file.WriteLine(cmd + '\t' + description);
+                // Each line reaches the file as soon as it is written.
+                file.AutoFlush = true;
+                foreach (IConfig config in source.Configs)
+                {
+                    string cmd = config.Name;
+                    string description = config.Get("Description");
+                    file.WriteLine(cmd + '\t' + description);
+                }
             }
         }
 
@@ -592,10 +594,10 @@ namespace PELMENIX
         // For Output and Input Message TextBox
         private void OnTextBoxCharsLeft(object sender, EventArgs e)
         {
-            // Limit of 35 characters. Example: at 36 characters leftChars is -1, the text is cut
-            // back to 35, the caret moves to the end and the label shows 0.
+            // Limit of 35 characters. Example: at 36 characters (or more, when pasted) leftChars is
+            // negative, the text is cut back to 35, the caret moves to the end and the label shows 0.
             int leftChars = 35 - ((Control)sender).Text.Length;
-            if (leftChars == -1)
+            if (leftChars < 0)
             {
                 ((Control)sender).Text = ((Control)sender).Text.Substring(0, 35);
                 ((TextBox)sender).SelectionStart = ((Control)sender).Text.Length;
@@ -638,10 +640,10 @@ namespace PELMENIX
         // For Output and Input Message TextBox
         private void OnTextBoxCharsLeft16(object sender, EventArgs e)
         {
-            // Same as OnTextBoxCharsLeft with a limit of 16: 17 characters are cut back to 16 and
-            // the label shows 0.
+            // Same as OnTextBoxCharsLeft with a limit of 16: 17 or more characters are cut back to
+            // 16 and the label shows 0.
             int leftChars = 16 - ((Control)sender).Text.Length;
-            if (leftChars == -1)
+            if (leftChars < 0)
             {
                 ((Control)sender).Text = ((Control)sender).Text.Substring(0, 16);
                 ((TextBox)sender).SelectionStart = ((Control)sender).Text.Length;

@@ -251,7 +251,7 @@ namespace PELMENIX
                 this.Cursor = Cursors.WaitCursor;
 
                 IProtocol protocol = Helper.GetActiveProtocol();
-                string data = dtDeviceClock.Value.ToString("dd/MM/yy,HH,mm");
+                string data = dtDeviceClock.Value.ToString("dd/MM/yy,HH,mm", System.Globalization.CultureInfo.InvariantCulture);
                 string ret;
                 protocol.ExecuteVar("CLK " + data , out ret);
                 
@@ -309,6 +309,8 @@ namespace PELMENIX
         public void CaptureScreen()
         {
             Size s = this.Size;
+            if (memoryImage != null)
+                memoryImage.Dispose();
             memoryImage = new Bitmap(s.Width, s.Height);
             using (Graphics memoryGraphics = Graphics.FromImage(memoryImage))
                 memoryGraphics.CopyFromScreen(this.PointToScreen(Point.Empty), Point.Empty, s);
@@ -710,7 +712,7 @@ namespace PELMENIX
                 if (val == "")
                     cb.SelectedIndex = 0;
                 else
-                    cb.SelectedItem = CALTEVEXUtils.GetEnumByDescription(typeof(VOICE_MESSAGES_ENUM), val).ToString();
+                    cb.SelectedItem = val;
             }
         }
 

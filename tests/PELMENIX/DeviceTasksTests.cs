@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using PELMENIX;
 using Xunit;
@@ -72,6 +74,31 @@ namespace Tests.PELMENIX
                 Assert.Equal("9", value);
                 Assert.True(protocol.GetVar("PRDT", out value));
                 Assert.Equal("0700", value);
+            });
+        }
+
+        [Fact]
+        public void SetClockReachesTheUnitWhateverTheDateSeparator()
+        {
+            WithProgram("direct", new DirectProtocol(), (form, protocol, line) =>
+            {
+                Connect(form, protocol);
+                CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    form.screensForm.DeviceClock = new DateTime(2025, 12, 14, 4, 20, 0);
+                    form.screensForm.GetType().GetMethod("OnSetDeviceClock", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.screensForm, new object[] { null, EventArgs.Empty });
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+                string reply;
+                Dictionary<string, object> diagnostics;
+                Assert.True(protocol.ExecuteVar("GETDIA", out reply));
+                Assert.True(Helper.ParseDiagnostics(reply, out diagnostics));
+                Assert.Equal(new DateTime(2025, 12, 14, 4, 20, 0), diagnostics["CLOCK"]);
             });
         }
 

@@ -14,8 +14,7 @@ namespace Tests.PELMENIX
         public void PeriodicTestHourTravelsAsHH00(CALTEVEX_HOURS hour, string device)
         {
             Assert.Equal(device, Helper.ConvertObjectValueToDeviceValue("PRDT", hour));
-            if (hour != CALTEVEX_HOURS._24)
-                Assert.Equal(hour, Helper.ConvertDeviceValueToObjectValue("PRDT", typeof(CALTEVEX_HOURS), device));
+            Assert.Equal(hour, Helper.ConvertDeviceValueToObjectValue("PRDT", typeof(CALTEVEX_HOURS), device));
         }
 
         [Fact]

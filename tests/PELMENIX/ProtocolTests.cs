@@ -63,6 +63,32 @@ namespace Tests.PELMENIX
                 string value;
                 Assert.True(protocol.GetVar("PINC", out value));
                 Assert.Equal("0200", value);
+
+                // the keep-alive, a screen task and a field edit asking at the same moment each get their own answer
+                int wrong = 0;
+                Action<string, string> ask = (name, expected) =>
+                {
+                    for (int i = 0; i < 25; i++)
+                    {
+                        string answer;
+                        if (!protocol.GetVar(name, out answer) || answer != expected)
+                            Interlocked.Increment(ref wrong);
+                    }
+                };
+                Thread keepAlive = new Thread(() => ask("SFTR", "1.00"));
+                Thread task = new Thread(() => ask("SYRT", "3"));
+                keepAlive.Start();
+                task.Start();
+                ask("PINC", "0200");
+                keepAlive.Join();
+                task.Join();
+                Assert.Equal(0, wrong);
+
+                // a variable longer than a packet goes out alone
+                string address = "Unit 4, Riverside Industrial Estate, Long Lane, Upper Heyford, Oxfordshire OX25 5TA, United Kingdom";
+                Assert.True(protocol.SetVars(new StringDictionary { { "PADD", address } }));
+                Assert.True(protocol.GetVar("PADD", out value));
+                Assert.Equal(address, value);
                 Assert.True(protocol.SetVar("PPET", "12"));
                 StringDictionary vars = new StringDictionary();
                 for (int i = 1; i <= 6; i++)
@@ -162,10 +188,14 @@ namespace Tests.PELMENIX
                 vars.Add("PPET", "7");
                 vars.Add("I1LB", "Front door");
                 Assert.True(protocol.SetVars(vars));
+                // a pair longer than one SMS body goes out alone
+                string notes = "Keyholder J. Smith 0555 550 199, second keyholder A. Jones 0555 550 188, alarm company Riverside Security 0555 550 177, gate code at the rear entrance 4711";
+                Assert.True(protocol.SetVars(new StringDictionary { { "PADD", notes } }));
                 protocol.Close();
                 string log = line.UnitLog();
                 Assert.Contains("SMS ppet=7 -> 0", log);
                 Assert.Contains("SMS i1lb=Front door -> 0", log);
+                Assert.Contains("SMS padd=" + notes + " -> 0", log);
             }
         }
 

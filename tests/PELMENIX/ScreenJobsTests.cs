@@ -71,6 +71,11 @@ namespace Tests.PELMENIX
                 Call(voice, "OnSelectionChangeCommitted", EventArgs.Empty);
                 Call(voice, "OnDropDownClosed", EventArgs.Empty);
                 Assert.Equal(PELMENIX_EVENT_BITS.Input_1, DeviceScreen.GetValueEx("V2RE"));
+
+                // the combo opened again shows the message chosen
+                ComboBox again = new ComboBox();
+                Call(list, "EmbeddedControlShow_Handler", list, new GLVBeforeEditEventArgs { Item = list.Items[0], Column = 1, Control = again });
+                Assert.Equal("Message 2", again.SelectedItem);
             });
         }
 
@@ -119,6 +124,14 @@ namespace Tests.PELMENIX
                 Assert.Equal("0", Ui.Field<Label>(form.screensForm, "labelCharsLeftInput1Event").Text);
                 message.Text = "Door";
                 Assert.Equal("31", Ui.Field<Label>(form.screensForm, "labelCharsLeftInput1Event").Text);
+                // pasted text longer than the box takes is cut back too (35, or 16 for output messages)
+                message.Text = "Back door opened by the cleaning staff at night";
+                Assert.Equal("Back door opened by the cleaning st", message.Text);
+                Assert.Equal("0", Ui.Field<Label>(form.screensForm, "labelCharsLeftInput1Event").Text);
+                TextBox output = (TextBox)Ui.Find(tabs, "U1MS");
+                output.Text = "Siren and strobe light";
+                Assert.Equal("Siren and strobe", output.Text);
+                Assert.Equal("0", Ui.Field<Label>(form.screensForm, "labelCharsLeftOutput1").Text);
 
                 NumericUpDown retries = (NumericUpDown)Ui.Find(tabs, "SYRT");
                 retries.Text = "";
