@@ -37,7 +37,7 @@ namespace SelteTix
         {
             get
             {
-                return this.PointToScreen(this.Location);
+                return this.PointToScreen(Point.Empty);
             }
         }
 

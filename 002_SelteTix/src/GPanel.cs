@@ -110,7 +110,7 @@ namespace SelteTix
 
         [Category("Appearance")]
         [Description("Gradient Mode")]
-        [DefaultValue(typeof(LinearGradientMode), "ForwardDiagonal")]
+        [DefaultValue(typeof(LinearGradientMode), "Vertical")]
         public LinearGradientMode GradientMode
         {
             get
@@ -130,7 +130,7 @@ namespace SelteTix
         /// </summary>
         [Category("Appearance")]
         [Description("BorderStyle")]
-        [DefaultValue(typeof(Border3DStyle), "Bump")]
+        [DefaultValue(typeof(Border3DStyle), "Adjust")]
         public Border3DStyle BorderStyle
         {
             get

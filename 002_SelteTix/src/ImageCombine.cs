@@ -203,9 +203,11 @@ namespace SelteTix
                     strFmt.LineAlignment = StringAlignment.Near;
                     break;
             }
-            e.Graphics.DrawString(
-                this.Text, this.Font, new System.Drawing.SolidBrush(this.ForeColor),
-                rcText, strFmt);
+            using (SolidBrush brush = new System.Drawing.SolidBrush(this.ForeColor))
+                e.Graphics.DrawString(
+                    this.Text, this.Font, brush,
+                    rcText, strFmt);
+            strFmt.Dispose();
         }
 
         /// <summary>

@@ -27,7 +27,9 @@ namespace SelteTix
 
                 int w1 = imageCombine1.ImageLeft.Width;
                 // CreateGraphics forces the handle to be created.
-                int w2 = (int)this.CreateGraphics().MeasureString(s, this.Font).Width + 20;
+                int w2;
+                using (Graphics g = this.CreateGraphics())
+                    w2 = (int)g.MeasureString(s, this.Font).Width + 20;
                 int w3 = imageCombine1.ImageRight.Width;
                 imageCombine1.Width = w1 + w2 + w3;
                 imageCombine1.Text = value;

@@ -118,11 +118,12 @@ namespace SelteTix
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            Rectangle r = e.ClipRectangle;
+            Rectangle r = this.ClientRectangle;
             // Alpha 0x30 is 48 of 255, about 19% opacity, so the covered control stays visible
             // underneath.
             Color clr = Color.FromArgb(0x30, Color.Red);
-            e.Graphics.FillRectangle(new SolidBrush(clr), r);
+            using (SolidBrush brush = new SolidBrush(clr))
+                e.Graphics.FillRectangle(brush, r);
 
             // DrawRectangle covers Width+1 by Height+1 pixels. Shrinking by one keeps the border
             // inside, e.g. a 175x150 area gets its right and bottom edges at x 174 and y 149.

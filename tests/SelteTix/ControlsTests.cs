@@ -32,6 +32,37 @@ namespace Tests.SelteTix
         }
 
         [Fact]
+        public void ComboButtonGivesItsScreenLocationInsideAPanel()
+        {
+            using (var form = new Form { ClientSize = new Size(300, 200) })
+            {
+                var panel = new Panel { Location = new Point(50, 60), Size = new Size(200, 100) };
+                var button = new global::SelteTix.ComboButtonOrange { Location = new Point(30, 40) };
+                panel.Controls.Add(button);
+                form.Controls.Add(panel);
+                form.Show();
+                Assert.Equal(panel.PointToScreen(new Point(30, 40)), button.LocationToScreen);
+            }
+        }
+
+        [Fact]
+        public void WrapperBordersItsBoundsWhenOnlyPartIsRepainted()
+        {
+            using (var wrapper = new global::SelteTix.Wrapper { Size = new Size(100, 80) })
+            using (var bmp = new Bitmap(100, 80))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                var uncovered = new Rectangle(20, 20, 40, 30);
+                g.SetClip(uncovered);
+                typeof(Control).GetMethod("OnPaint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(wrapper, new object[] { new PaintEventArgs(g, uncovered) });
+                Assert.NotEqual(Color.Black.ToArgb(), bmp.GetPixel(20, 20).ToArgb());
+                Assert.NotEqual(Color.White.ToArgb(), bmp.GetPixel(20, 20).ToArgb());
+            }
+        }
+
+        [Fact]
         public void TabControlPaintsTheSelectedTabInItsOwnColour()
         {
             using (var form = new Form { ClientSize = new Size(300, 200) })
