@@ -1101,10 +1101,10 @@ namespace PELMENIX
             this.groupBox14.BackColor = System.Drawing.Color.Transparent;
             this.groupBox14.Controls.Add(this.textBox97);
             this.groupBox14.Controls.Add(this.textBox112);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeParametersAndInputs();
+            InitializeOutputsAndFollowMe();
+            InitializeMonitoringAndDiagnostics();
+            InitializePrintingAndForm();
         }
     }
 }

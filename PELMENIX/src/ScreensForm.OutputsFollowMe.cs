@@ -13,7 +13,7 @@ namespace PELMENIX {
         /// <summary>
         /// Each input's Tag holds its setting code; reset buttons share their list's code.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeOutputsAndFollowMe()
         {
           System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ScreensForm));
           resources.ApplyResources(this.labelCharsLeftOutput1, "labelCharsLeftOutput1");

@@ -6,10 +6,10 @@ namespace PELMENIX
     public partial class ScreensForm
     {
         /// <summary>
-        /// Configures the controls between Part 1 and Part 3: the rest of the advanced parameters, the
-        /// standard parameters panel and its tool strip, the Inputs page and the Outputs page.
+        /// Configures the rest of the advanced parameters, the standard parameters panel and its tool
+        /// strip, the Inputs page and the Outputs page.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeParametersAndInputs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ScreensForm));
             this.groupBox14.Controls.Add(this.label135);

@@ -6,7 +6,7 @@ namespace PELMENIX
 		/// Required method for Designer support - do not modify 
 		/// the contents of this method with the code editor.
 		/// </summary>
-		private void InitializeComponentPart5()
+		private void InitializePrintingAndForm()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ScreensForm));
 			this.errorProvider1.SetIconAlignment(this.label68, ((System.Windows.Forms.ErrorIconAlignment)(resources.GetObject("label68.IconAlignment"))));

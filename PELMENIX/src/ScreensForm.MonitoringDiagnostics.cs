@@ -8,12 +8,12 @@ namespace PELMENIX
 
     public partial class ScreensForm : DockContent
     {
-        #region InitializeComponentPart4
+        #region InitializeMonitoringAndDiagnostics
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeMonitoringAndDiagnostics()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ScreensForm));
             resources.ApplyResources(this.label128, "label128");
