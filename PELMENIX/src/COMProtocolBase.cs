@@ -471,8 +471,7 @@ namespace PELMENIX
             }
             catch (Exception e)
             {
-                string str = e.Message;
-                log.Error(str);
+                log.Error(e.Message);
             }
         }
         #endregion
@@ -560,13 +559,12 @@ namespace PELMENIX
             {
                 if(PELMENIX.Properties.Settings.Default.UseChecksum==true)
                 {
-                    byte[] allocationSlot = new byte[2];
-                    incomeCRCBytes = allocationSlot;
+                    incomeCRCBytes = new byte[2];
                     // The CRC covers the message plus the trailing ETB, not the STX. For example,
                     // message "ABC" is checksummed as the four bytes 'A', 'B', 'C', 0x17.
                     CRCCompute(message, ref incomeCRCBytes);
 
-                    msg2write = String.Format("{0}{1}{2}", (char)2, message, (char)0x17);
+                    msg2write = String.Format("{0}{1}{2}", (char)CtrlChar.STX, message, (char)CtrlChar.ETB);
                     // This count relies on a single-byte encoding, where msg2write.Length equals
                     // the number of encoded bytes.
                     comPort.Write(encoding.GetBytes(msg2write), 0, msg2write.Length);
@@ -575,13 +573,13 @@ namespace PELMENIX
                     // order.
                     comPort.Write(incomeCRCBytes, 0, 1);
                     comPort.Write(incomeCRCBytes, 1, 1);
-                    msg2write = String.Format("{0}", (char)3);
+                    msg2write = String.Format("{0}", (char)CtrlChar.ETX);
                     comPort.Write(msg2write.ToCharArray(), 0, msg2write.Length);
   
                 }
                 else
                 {
-                    msg2write = String.Format("{0}{1}{2}", (char)2, message, (char)3);
+                    msg2write = String.Format("{0}{1}{2}", (char)CtrlChar.STX, message, (char)CtrlChar.ETX);
                     // Char writes are encoded by the SerialPort's own Encoding property, which
                     // Open sets to the encoding field.
                     comPort.Write(msg2write.ToCharArray(), 0, msg2write.Length);
@@ -641,7 +639,7 @@ namespace PELMENIX
                 // ReadByte and ReadTo block until data arrives or comPort.ReadTimeout elapses. A
                 // timeout throws and ends in the catch below, which reopens the gate.
                 incomingByte = (byte)comPort.ReadByte();
-                if (incomingByte != 0x02)
+                if (incomingByte != (byte)CtrlChar.STX)
                 {
                     log.Error( "ReadPacket Error : STX not found.");
                     _manual_reset_event_comm.Set();
@@ -655,7 +653,7 @@ namespace PELMENIX
                     while(true)
                     {
                         chksum_in_readbuffer[count] = (byte)comPort.ReadByte();
-                        if (0x17 == chksum_in_readbuffer[count])//The character 0x17 is added to the end of the data string
+                        if ((byte)CtrlChar.ETB == chksum_in_readbuffer[count])//The character 0x17 is added to the end of the data string
                         {
                             // The message excludes both STX and ETB. CRCCompare appends the ETB
                             // again before checksumming.
@@ -674,7 +672,7 @@ namespace PELMENIX
                         return false;
                     }
                     incomingByte = (byte)comPort.ReadByte();
-                    if (incomingByte != 0x03)
+                    if (incomingByte != (byte)CtrlChar.ETX)
                     {
                         log.Error("ReadPacket Error : ETX not found.");
                         _manual_reset_event_comm.Set();
@@ -685,7 +683,7 @@ namespace PELMENIX
                 {
                     // ReadTo consumes the ETX and returns the text before it; the STX was already
                     // consumed above.
-                    message = comPort.ReadTo(String.Format("{0}", (char)3));
+                    message = comPort.ReadTo(String.Format("{0}", (char)CtrlChar.ETX));
                 }
 
             }
@@ -780,11 +778,11 @@ namespace PELMENIX
             // follow GETMEM.
             System.Threading.Thread.Sleep(PELMENIX.Properties.Settings.Default.Delay);
 
-            string str1 = "";
+            string diagnostics = "";
             // The raw GETDIA reply is stored under the key "GETDIA" next to the device variables.
-            b = ExecuteVar("GETDIA", out str1);
+            b = ExecuteVar("GETDIA", out diagnostics);
             if (b == true)
-                vars.Add("GETDIA", str1);
+                vars.Add("GETDIA", diagnostics);
             else
                 return false;
 
@@ -902,7 +900,7 @@ namespace PELMENIX
                 // mscf is taken out and placed first because its position matters and
                 // StringDictionary enumeration order is not defined. The entry is removed from the
                 // caller's dictionary.
-                pktFirstType = "mscf=" + vars["mscf"] + '\u0002';
+                pktFirstType = "mscf=" + vars["mscf"] + (char)CtrlChar.STX;
                 vars.Remove("mscf");
             }
             /// Loop through camera variables.
@@ -912,7 +910,7 @@ namespace PELMENIX
                     log.Debug("Tx : " + entry.Key + "=" + entry.Value);
                 // Variables inside one packet are separated by STX (0x02). The Substring before
                 // sending cuts the trailing separator of the last one.
-                varStr = entry.Key + "=" + entry.Value + '\u0002';
+                varStr = entry.Key + "=" + entry.Value + (char)CtrlChar.STX;
 
                 // Flushes the packet collected so far before it would exceed the limit. With a
                 // limit of 96, 90 collected characters plus "ab=12" and its separator (6) make 96
@@ -987,8 +985,7 @@ namespace PELMENIX
         public bool CRCCompute(string value, ref byte[] CRCBytes)
         {
 
-            uint checksum = 0;
-            checksum = CRCUtilities.CRC16.CRC16_calc(encoding.GetBytes(value+(char)0x17));
+            uint checksum = CRCUtilities.CRC16.CRC16_calc(encoding.GetBytes(value+(char)CtrlChar.ETB));
             // The cast keeps the low 16 bits, and GetBytes returns them in machine byte order. The
             // result replaces the array passed in.
             CRCBytes = BitConverter.GetBytes((Int16)checksum);
@@ -1000,9 +997,7 @@ namespace PELMENIX
         public bool CRCCompare(string value, byte[] incomeCRCBytes)
         {
 
-            byte[] allocationSlot = new byte[2];
-            byte[] CRCBytes;
-            CRCBytes = allocationSlot;
+            byte[] CRCBytes = new byte[2];
 
             CRCCompute(value, ref CRCBytes);
             // Compares byte by byte, in the same order WritePacket sends them.
