@@ -318,9 +318,8 @@ namespace PELMENIX
                 source = new IniConfigSource(configFile);
                 loaded = true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string msg = e.Message;
                 source = new IniConfigSource();
             }
             IConfig config = null;
@@ -358,7 +357,7 @@ namespace PELMENIX
                         PropertySpecEventArgs e = new PropertySpecEventArgs(ps, null);
                         ((DeviceScreen)o).OnGetValue(e);
                         Cursor.Current = Cursors.Default;
-                        return (object)e.Value;
+                        return e.Value;
                     }
                 }
             }
