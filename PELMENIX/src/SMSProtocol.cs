@@ -64,8 +64,6 @@ namespace PELMENIX
 			}
 			this.comPort.DtrEnable=true;
 			this.comPort.ReadTimeout=6000;
-			// The old NewLine value is kept in temp but never put back.
-			String temp=this.comPort.NewLine;
 			this.comPort.NewLine="\r";
 			if(base.Open())
 			{
@@ -104,7 +102,6 @@ namespace PELMENIX
 		}
 		public override void Close()
 		{
-		    bool isopen = this.comPort.IsOpen;
 		    base.Close();
 		}
 		private bool SendSMS(string phone,string text)
@@ -143,13 +140,12 @@ namespace PELMENIX
 		}
 		public override bool ExecuteVar(string var, out string value)
 		{
-			string s=var;
 			// The value is the second space-separated word, e.g. "ABC 12" gives "12"; a var with
 			// no space throws. True only means the SMS was sent.
-			value=s.Split(' ')[1];
+			value=var.Split(' ')[1];
 			log.Info("Sending SMS ...");
 			log.Debug(var);
-			return this.SendSMS(DestPhoneNumber, this.installerCodeNumber.ToString()+var);
+			return this.SendSMS(DestPhoneNumber, this.installerCodeNumber+var);
 		}
 
 		public override bool GetVar(string var, out string value)
@@ -159,42 +155,42 @@ namespace PELMENIX
 			value="";
 			log.Info("Sending SMS ...");
 			log.Debug(var+"?");
-            return this.SendSMS(DestPhoneNumber, this.installerCodeNumber.ToString() + var + "?");
+            return this.SendSMS(DestPhoneNumber, this.installerCodeNumber + var + "?");
 		}
 
 		public override bool SetVar(string var,string value)
 		{
 			log.Info("Sending SMS ...");
 			log.Debug(var+"="+value);
-			return this.SendSMS(DestPhoneNumber, this.installerCodeNumber.ToString()+var+"="+value);
+			return this.SendSMS(DestPhoneNumber, this.installerCodeNumber+var+"="+value);
 		}
 		public override bool SetVars(StringDictionary vars)
 		{
 			log.Info("Sending SMS ...");
 			string tx="";
-			string s="";
-			string s1="";
-			foreach(string str in vars.Keys)
+			string body="";
+			string pair="";
+			foreach(string key in vars.Keys)
 			{
 				// Pairs go out as "key=value:", and the last ':' is cut off before sending.
-				s1=str+"="+vars[str]+":";
+				pair=key+"="+vars[key]+":";
 				// A message is flushed before the next pair would take the body past 150
 				// characters (code not counted); a single pair longer than that still goes out
 				// alone.
-				if(s!="" && s.Length+s1.Length > 150)
+				if(body!="" && body.Length+pair.Length > 150)
 				{
-					tx=this.installerCodeNumber.ToString()+s.Substring(0,s.Length-1);
+					tx=this.installerCodeNumber+body.Substring(0,body.Length-1);
 					if(!this.SendSMS(DestPhoneNumber,tx))
 					{
 						return false;
 					}
-					s="";
+					body="";
 				}
-				s=s+s1;
+				body=body+pair;
 			}
-			if(s!="")
+			if(body!="")
 			{
-				tx=this.installerCodeNumber.ToString()+s.Substring(0,s.Length-1);
+				tx=this.installerCodeNumber+body.Substring(0,body.Length-1);
 				if(!this.SendSMS(DestPhoneNumber,tx))
 				{
 					return false;
