@@ -112,8 +112,8 @@ namespace PELMENIX
             tagScreenIdentifier screen = _screens_identifier_table[tabControlScreens.SelectedTab];
 
             // Execute force screen task
-            DeviceTasksForm DeviceTasksForm = new DeviceTasksForm(this, mainForm, DeviceTasksForm.DeviceOperation.SendScreen, DeviceScreen.GetScreen(screen));
-            DeviceTasksForm.ShowDialog();
+            DeviceTasksForm deviceTasksForm = new DeviceTasksForm(this, mainForm, DeviceTasksForm.DeviceOperation.SendScreen, DeviceScreen.GetScreen(screen));
+            deviceTasksForm.ShowDialog();
         }
 
         public void SendAll()
@@ -130,8 +130,8 @@ namespace PELMENIX
             Helper.GetActiveProtocol().Resume();
             
             // Execute force global task
-            DeviceTasksForm DeviceTasksForm = new DeviceTasksForm(this, mainForm, DeviceTasksForm.DeviceOperation.SendAll);
-            DeviceTasksForm.ShowDialog();
+            DeviceTasksForm deviceTasksForm = new DeviceTasksForm(this, mainForm, DeviceTasksForm.DeviceOperation.SendAll);
+            deviceTasksForm.ShowDialog();
         }
 
         public void ReceiveScreen()
@@ -154,12 +154,12 @@ namespace PELMENIX
             tagScreenIdentifier screen = _screens_identifier_table[tabControlScreens.SelectedTab];
 
             // Execute Capture task
-            DeviceTasksForm DeviceTasksForm = new DeviceTasksForm(this, mainForm, 
+            DeviceTasksForm deviceTasksForm = new DeviceTasksForm(this, mainForm, 
                 DeviceTasksForm.DeviceOperation.ReceiveScreen,
                 DeviceScreen.GetScreen(screen));
 
             // Update selected screen with device object
-            if (DeviceTasksForm.ShowDialog() == DialogResult.OK)
+            if (deviceTasksForm.ShowDialog() == DialogResult.OK)
                 SyncInputControls(tabControlScreens.SelectedTab, SyncDirection.FromDeviceToControl);
         }
 
@@ -179,11 +179,11 @@ namespace PELMENIX
             }
             
             // Execute Capture task
-            DeviceTasksForm DeviceTasksForm = new DeviceTasksForm(this, mainForm, 
+            DeviceTasksForm deviceTasksForm = new DeviceTasksForm(this, mainForm, 
                 DeviceTasksForm.DeviceOperation.ReceiveAll);
 
             // Update all screens with device object
-            if (DeviceTasksForm.ShowDialog() == DialogResult.OK)
+            if (deviceTasksForm.ShowDialog() == DialogResult.OK)
                 SyncInputControls(tabControlScreens, SyncDirection.FromDeviceToControl);
         }
 
@@ -281,14 +281,14 @@ namespace PELMENIX
             {
                 object senderTag = null;
                 if ((((Control)sender).Parent) is IPAddressControlLib.IPAddressControl)
-                    senderTag = ((Control)((Control)sender).Parent).Tag;
+                    senderTag = ((Control)sender).Parent.Tag;
                 else
                     senderTag = ((Control)sender).Tag;
 
                 if (senderTag != null && senderTag.ToString() != "")
                 {
                     System.Globalization.CultureInfo cinfo = Properties.Resources.Culture;
-                    string strResource = (string)senderTag.ToString();
+                    string strResource = senderTag.ToString();
                     helpText = Properties.Resources.ResourceManager.GetString(strResource, cinfo);
                 }
                 else
@@ -463,13 +463,13 @@ namespace PELMENIX
             foreach (GlacialComponents.Controls.GlacialListView.GLVItem item in this.Items)
                 if (item.Tag != null)
                 {
-                    bool returnRestore = item.Text.Contains(Properties.Resources._Restore);
+                    bool isRestore = item.Text.Contains(Properties.Resources._Restore);
                     PELMENIX_EVENT_BITS eventValue = (PELMENIX_EVENT_BITS)item.Tag;
                     if (eventValue == PELMENIX_EVENT_BITS.Input_3)
                     {
                         foreach (GlacialComponents.Controls.GlacialListView.GLVSubItem si in item.SubItems)
                         {
-                            if (item.SubItems[1] == si && returnRestore == true)
+                            if (item.SubItems[1] == si && isRestore == true)
                                 si.DisableEmbeddedControl = true;
                             else
                             {
@@ -486,13 +486,13 @@ namespace PELMENIX
             foreach (GlacialComponents.Controls.GlacialListView.GLVItem item in this.Items)
                 if (item.Tag != null)
                 {
-                    bool returnRestore = item.Text.Contains(Properties.Resources._Restore);
+                    bool isRestore = item.Text.Contains(Properties.Resources._Restore);
                     PELMENIX_EVENT_BITS eventValue = (PELMENIX_EVENT_BITS)item.Tag;
                     if (eventValue == PELMENIX_EVENT_BITS.Input_4)
                     {
                         foreach (GlacialComponents.Controls.GlacialListView.GLVSubItem si in item.SubItems)
                         {
-                            if (item.SubItems[1] == si && returnRestore == true)
+                            if (item.SubItems[1] == si && isRestore == true)
                                 si.DisableEmbeddedControl = true;
                             else
                             {
@@ -610,10 +610,10 @@ namespace PELMENIX
 
                     foreach (GlacialComponents.Controls.GlacialListView.GLVItem item in this.Items)
                     {
-                        bool returnRestore = item.Text.Contains(Properties.Resources._Restore);
+                        bool isRestore = item.Text.Contains(Properties.Resources._Restore);
                         PELMENIX_EVENT_BITS eventValue = (PELMENIX_EVENT_BITS)item.Tag;
                         
-                        if (returnRestore == false)
+                        if (isRestore == false)
                         {
                             System.Windows.Forms.ComboBox cb = (System.Windows.Forms.ComboBox)item.SubItems[1].Control;
                             if (cb != null && cb.SelectedIndex > 0)
@@ -624,7 +624,7 @@ namespace PELMENIX
                         {
                             if (item.SubItems[2 + j].Checked)
                             {
-                                if(returnRestore)
+                                if(isRestore)
                                     followMeRestoreBits[j] |= eventValue;
                                 else
                                     followMeEventBits[j] |= eventValue;
@@ -662,10 +662,10 @@ namespace PELMENIX
                     
                     foreach (GlacialComponents.Controls.GlacialListView.GLVItem item in this.Items)
                     {
-                        bool returnRestore = item.Text.Contains(Properties.Resources._Restore);
+                        bool isRestore = item.Text.Contains(Properties.Resources._Restore);
                         PELMENIX_EVENT_BITS eventValue = (PELMENIX_EVENT_BITS)item.Tag;
 
-                        if (returnRestore == false)
+                        if (isRestore == false)
                         {
                             System.Windows.Forms.ComboBox cb = (System.Windows.Forms.ComboBox)item.SubItems[1].Control;
                             if (cb != null)
@@ -680,7 +680,7 @@ namespace PELMENIX
 
                         for (int j = 0; j < 8; j++)
                         {
-                            if (returnRestore)
+                            if (isRestore)
                                 item.SubItems[2 + j].Checked = ((eventValue & followMeRestoreBits[j]) == eventValue);
                             else
                                 item.SubItems[2 + j].Checked = ((eventValue & followMeEventBits[j]) == eventValue);
@@ -739,7 +739,7 @@ namespace PELMENIX
                 string strOldValue = (string)args.Item.SubItems[1].Tag;
                 if (strOldValue == "")
                     return;
-                int oldNewValue = (int)Enum.Parse(typeof(VOICE_MESSAGES_ENUM), strOldValue.Replace(' ', '_'));
+                int oldValue = (int)Enum.Parse(typeof(VOICE_MESSAGES_ENUM), strOldValue.Replace(' ', '_'));
 
                 string strNewValue = args.Item.SubItems[1].Text;
                 if (strOldValue == "")
@@ -752,9 +752,9 @@ namespace PELMENIX
                 foreach (GlacialComponents.Controls.GlacialListView.GLVItem item in this.Items)
                 {
                     PELMENIX_EVENT_BITS eventValue = (PELMENIX_EVENT_BITS)item.Tag;
-                    bool returnRestore = item.Text.Contains(Properties.Resources._Restore);
+                    bool isRestore = item.Text.Contains(Properties.Resources._Restore);
 
-                    if (returnRestore == false)
+                    if (isRestore == false)
                     {
                         if (item.SubItems[1].Text == strOldValue)
                             oldBits |= eventValue;
@@ -763,8 +763,8 @@ namespace PELMENIX
                     }
                 }
 
-                if (oldNewValue > 0)
-                    DeviceScreen.SetValueEx("V" + oldNewValue + "RE", oldBits.ToString());
+                if (oldValue > 0)
+                    DeviceScreen.SetValueEx("V" + oldValue + "RE", oldBits.ToString());
                 if (newValue > 0)
                     DeviceScreen.SetValueEx("V" + newValue + "RE", newBits.ToString());
             }
@@ -775,7 +775,7 @@ namespace PELMENIX
             if (isSyncOrInit)
                 return;
 
-            bool returnRestore = args.Item.Text.Contains(Properties.Resources._Restore);
+            bool isRestore = args.Item.Text.Contains(Properties.Resources._Restore);
             PELMENIX_EVENT_BITS fields = PELMENIX_EVENT_BITS.Reset_All;
             bool isChecked = false;
 
@@ -783,7 +783,7 @@ namespace PELMENIX
             {
                 PELMENIX_EVENT_BITS eventValue = (PELMENIX_EVENT_BITS)item.Tag;
                 bool isRestoreItem = item.Text.Contains(Properties.Resources._Restore);
-                if (isRestoreItem == returnRestore)
+                if (isRestoreItem == isRestore)
                 {
                     if (item == args.Item)
                         isChecked = (args.NewCheckValue == System.Windows.Forms.CheckState.Checked);
@@ -795,9 +795,9 @@ namespace PELMENIX
                 }
             }
 
-            int num = args.ColumnIndex - 1;
-            string str = "F" + num + ((returnRestore) ? "RS" : "RE");
-            DeviceScreen.SetValueEx(str, fields.ToString());
+            int follower = args.ColumnIndex - 1;
+            string command = "F" + follower + ((isRestore) ? "RS" : "RE");
+            DeviceScreen.SetValueEx(command, fields.ToString());
         }
         #endregion
     }
