@@ -686,8 +686,7 @@ namespace PELMENIX
                 // section is added or updated in it. These keys must stay the same as the ones
                 // LoadClientInfo reads. ClientPhone is stored under "GSMPhone".
                 IniConfigSource ini = new IniConfigSource(activeConfigFile);
-                IConfig cfg_client = null;
-                cfg_client = ini.Configs["Client Info"];
+                IConfig cfg_client = ini.Configs["Client Info"];
                 if (cfg_client == null)
                     cfg_client = ini.AddConfig("Client Info");
 
@@ -707,8 +706,7 @@ namespace PELMENIX
             if (activeConfigFile != "")
             {
                 IniConfigSource ini = new IniConfigSource(activeConfigFile);
-                IConfig cfg_client = null;
-                cfg_client = ini.Configs["Client Info"];
+                IConfig cfg_client = ini.Configs["Client Info"];
                 // A template without the section gets an empty one written back, so opening a file
                 // can change it on disk.
                 if (cfg_client == null)
