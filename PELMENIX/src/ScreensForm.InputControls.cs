@@ -25,8 +25,7 @@ namespace PELMENIX
             IniDocument iniAppDefs = new IniDocument("device.def", IniFileType.WindowsStyle);
             IniConfigSource source = new IniConfigSource(iniAppDefs);
 
-            System.IO.StreamWriter file = null;
-            using (file = new System.IO.StreamWriter("device.tsv"))
+            using (System.IO.StreamWriter file = new System.IO.StreamWriter("device.tsv"))
             {
                 // Each line reaches the file as soon as it is written.
                 file.AutoFlush = true;
@@ -165,7 +164,7 @@ namespace PELMENIX
         {
             // Stored as DateTime.Ticks in decimal text. A value that does not parse as Int64 sets
             // the current time instead.
-            get { return ClientInfo_InstallDate.Value.Ticks.ToString();; }
+            get { return ClientInfo_InstallDate.Value.Ticks.ToString(); }
             set { Int64 ticks = DateTime.Now.Ticks;
                 if (Int64.TryParse(value, out ticks))
                     ClientInfo_InstallDate.Value = new DateTime(ticks);
@@ -300,8 +299,7 @@ namespace PELMENIX
                                 // InvalidOperationException.
                                 foreach (DataRow dr in enumDataTable.Rows)
                                 {
-                                    object enum_val = dr["EnumID"];
-                                    if ((int)enum_val == 2)
+                                    if ((int)dr["EnumID"] == 2)
                                         remove_rows.Add(dr);
                                 }
 
