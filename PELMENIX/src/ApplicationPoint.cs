@@ -194,7 +194,7 @@ namespace PELMENIX
             return image;
         }
 
-        public static string GetLanguageDefenitionFineName()
+        public static string GetLanguageDefinitionFileName()
         {
             tagAppPoint point =
                 (tagAppPoint)AppDomain.CurrentDomain.GetData("APPLICATION_POINT");

@@ -20,7 +20,7 @@ namespace PELMENIX
 
         public DeviceLanguageForm()
         {
-            source = new IniConfigSource(ApplicationPoint.GetLanguageDefenitionFineName());
+            source = new IniConfigSource(ApplicationPoint.GetLanguageDefinitionFileName());
             foreach (IConfig config in source.Configs)
                 this.listBoxLanguages.Items.Add(config.Name);
             if (this.listBoxLanguages.Items.Count > 0)
