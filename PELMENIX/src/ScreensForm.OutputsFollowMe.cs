@@ -200,7 +200,7 @@ namespace PELMENIX {
           this.buttonPeach3.TextAlign = ContentAlignment.MiddleCenter;
           this.buttonPeach3.Click += new EventHandler(this.OnResetEvents);
           resources.ApplyResources(this.tabPageFollowMeParameters, "tabPageFollowMeParameters");
-          this.tabPageFollowMeParameters.BackColor = Color.FromArgb(240, 247, byte.MaxValue);
+          this.tabPageFollowMeParameters.BackColor = Color.FromArgb(240, 247, 255);
           this.tabPageFollowMeParameters.Controls.Add(this.groupBox21);
           this.tabPageFollowMeParameters.Controls.Add(this.groupBox19);
           this.errorProvider1.SetIconAlignment(this.tabPageFollowMeParameters, (ErrorIconAlignment) resources.GetObject("tabPageFollowMeParameters.IconAlignment"));
@@ -489,7 +489,7 @@ namespace PELMENIX {
           this.comboBox34.Tag = "F5TY";
           this.comboBox34.Validating += new CancelEventHandler(this.control_Validating);
           resources.ApplyResources(this.tabPageFollowMeEvents, "tabPageFollowMeEvents");
-          this.tabPageFollowMeEvents.BackColor = Color.FromArgb(240, 247, byte.MaxValue);
+          this.tabPageFollowMeEvents.BackColor = Color.FromArgb(240, 247, 255);
           this.tabPageFollowMeEvents.Controls.Add(this.glacialTreeList1);
           this.tabPageFollowMeEvents.Controls.Add(this.glacialListView2);
           this.tabPageFollowMeEvents.Controls.Add(this.buttonPeach1);
@@ -539,7 +539,7 @@ namespace PELMENIX {
           this.glacialListView1.Validating += new CancelEventHandler(this.control_Validating);
           this.glacialListView1.AfterCellEdit += new GLVEmbeddedControlEventHandler(this.glacialListView1_AfterCellEdit);
           resources.ApplyResources(this.tabPageMonitoringStation, "tabPageMonitoringStation");
-          this.tabPageMonitoringStation.BackColor = Color.FromArgb(240, 247, byte.MaxValue);
+          this.tabPageMonitoringStation.BackColor = Color.FromArgb(240, 247, 255);
           this.tabPageMonitoringStation.Controls.Add(this.groupBox16);
           this.tabPageMonitoringStation.Controls.Add(this.groupBox23);
           this.tabPageMonitoringStation.Controls.Add(this.groupBox18);
