@@ -25,13 +25,13 @@ namespace SelteTix
                 // example, 10 + (60 + 20) + 15 = 105. Both end images must already be set.
                 string s = String.Format("      {0}", value);
 
-                int w1 = imageCombine1.ImageLeft.Width;
+                int leftWidth = imageCombine1.ImageLeft.Width;
                 // CreateGraphics forces the handle to be created.
-                int w2;
+                int textWidth;
                 using (Graphics g = this.CreateGraphics())
-                    w2 = (int)g.MeasureString(s, this.Font).Width + 20;
-                int w3 = imageCombine1.ImageRight.Width;
-                imageCombine1.Width = w1 + w2 + w3;
+                    textWidth = (int)g.MeasureString(s, this.Font).Width + 20;
+                int rightWidth = imageCombine1.ImageRight.Width;
+                imageCombine1.Width = leftWidth + textWidth + rightWidth;
                 imageCombine1.Text = value;
             } 
             get
