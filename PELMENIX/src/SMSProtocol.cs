@@ -100,10 +100,6 @@ namespace PELMENIX
 			this.Close();
 			return false;
 		}
-		public override void Close()
-		{
-		    base.Close();
-		}
 		private bool SendSMS(string phone,string text)
 		{
 			// Up to three attempts, with a 10 s pause after each failed one, so a dead modem
