@@ -9,11 +9,17 @@ dotnet build examples/SelteTixDemo/SelteTixDemo.csproj -nologo -v q || exit 1
 export LD_PRELOAD="$PWD/stubs/Unit/bin/Debug/net48/libptyserial.so"
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 cd tests/bin/Debug/net48
-run() { xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" Tests.dll -nologo -noshadow | tee /tmp/xunit-out.txt; status=${PIPESTATUS[0]}; }
+# One test at a time: libgdiplus is not safe to call from two threads at once.
+# The output goes to a file, not a pipe, so a socat left behind by an aborted run cannot hold the run open; timeout ends a hung one.
+run() {
+  timeout 1200 xvfb-run -a -s '-screen 0 1280x1024x24' mono "$runner" Tests.dll -nologo -noshadow -parallel none > /tmp/xunit-out.txt 2>&1; status=$?
+  pkill -f 'link=/tmp/unit-' || true
+  cat /tmp/xunit-out.txt
+}
 run
 # Mono's WinForms now and then aborts the whole runtime natively; such a run ends without a summary and is run again once.
-grep -qE 'Total: [0-9]+' /tmp/xunit-out.txt || run
-line=$(grep -E 'Total: [0-9]+' /tmp/xunit-out.txt | tail -1)
+grep -aqE 'Total: [0-9]+' /tmp/xunit-out.txt || run
+line=$(grep -aE 'Total: [0-9]+' /tmp/xunit-out.txt | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 errors=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
