@@ -737,7 +737,7 @@ namespace PELMENIX
             if (args.Column == 1)
             {
                 string strOldValue = (string)args.Item.SubItems[1].Tag;
-                if (strOldValue == "")
+                if (string.IsNullOrEmpty(strOldValue))
                     return;
                 int oldValue = (int)Enum.Parse(typeof(VOICE_MESSAGES_ENUM), strOldValue.Replace(' ', '_'));
 

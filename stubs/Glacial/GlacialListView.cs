@@ -270,7 +270,7 @@ namespace GlacialComponents.Controls.GlacialListView
                 cb.SelectedIndexChanged += delegate { if (cb.SelectedIndex >= 0) si.Text = cb.Text; Invalidate(); };
                 cb.DropDownClosed += delegate { EndEdit(); };
             }
-            si.Control.Leave += delegate { EndEdit(); };
+            si.Control.Leave += delegate { if (_editing == si) EndEdit(); };
             if (EmbeddedControlShow != null)
             {
                 GLVBeforeEditEventArgs args = new GLVBeforeEditEventArgs();

@@ -58,6 +58,7 @@ namespace Tests.PELMENIX
             Ui.WithMainForm(form =>
             {
                 GlacialListView list = Ui.Field<GlacialListView>(form.screensForm, "glacialListView1");
+                form.screensForm.GetTab().SelectedIndex = (int)tagScreenIdentifier.FollowMeEvent;
                 // the first row is Input 1's event; a click in the first follower's column ticks it
                 int x = list.Columns[0].Width + list.Columns[1].Width + 5;
                 Call(list, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, 25, 0));
@@ -70,6 +71,19 @@ namespace Tests.PELMENIX
                 voice.SelectedIndex = 2;
                 Call(voice, "OnSelectionChangeCommitted", EventArgs.Empty);
                 Call(voice, "OnDropDownClosed", EventArgs.Empty);
+                Assert.Equal(PELMENIX_EVENT_BITS.Input_1, DeviceScreen.GetValueEx("V2RE"));
+
+                // a voice cell left without its list dropped (Input 2 Event), then another (Tamper Event, the ninth row):
+                // the editor left behind neither throws nor closes the new one
+                Call(list, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, list.Columns[0].Width + 5, 20 + 2 * 18 + 5, 0));
+                Call(list, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, list.Columns[0].Width + 5, 20 + 8 * 18 + 5, 0));
+                ComboBox tamper = (ComboBox)list.Items[8].SubItems[1].Control;
+                Assert.True(tamper.Visible);
+                Call(tamper, "OnDropDown", EventArgs.Empty);
+                tamper.SelectedIndex = 1;
+                Call(tamper, "OnSelectionChangeCommitted", EventArgs.Empty);
+                Call(tamper, "OnDropDownClosed", EventArgs.Empty);
+                Assert.Equal(PELMENIX_EVENT_BITS.Tamper, DeviceScreen.GetValueEx("V1RE"));
                 Assert.Equal(PELMENIX_EVENT_BITS.Input_1, DeviceScreen.GetValueEx("V2RE"));
 
                 // the combo opened again shows the message chosen
