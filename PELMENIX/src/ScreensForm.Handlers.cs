@@ -359,7 +359,10 @@ namespace PELMENIX
             
             printDocument1.DocumentName = "RALNOTIX - PELMENIX";
             printPreviewDialog1.Document = printDocument1;
+            // Mono's preview leaves its own print controller on the document: put the printer's back for Print
+            PrintController printController = printDocument1.PrintController;
             printPreviewDialog1.ShowDialog();
+            printDocument1.PrintController = printController;
 
             BackgroundImage = backgnd;
             BackColor = back;

@@ -116,6 +116,11 @@ namespace Tests.PELMENIX
             Ui.WithMainForm(form =>
             {
                 PrintDocument document = Ui.Field<PrintDocument>(form.screensForm, "printDocument1");
+                // File > Print Preview hands the document back with the printer's controller, so Print prints
+                PrintController printer = document.PrintController;
+                using (Timer answerer = Ui.Answerer())
+                    form.screensForm.PrintPreview();
+                Assert.Same(printer, document.PrintController);
                 foreach (int time in new[] { 1, 2 })
                 {
                     PreviewPrintController preview = new PreviewPrintController();
